@@ -1,0 +1,35 @@
+using Microsoft.SmallBasic.Library;
+
+/// <summary>
+/// Represents the Program.
+/// </summary>
+internal sealed class _SmallBasicProgram
+{
+  private static Primitive x;
+  
+  private static Primitive y;
+
+  internal static void _Main()
+  {
+    Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
+    GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive)250, (Microsoft.SmallBasic.Library.Primitive)200, (Microsoft.SmallBasic.Library.Primitive)100, (Microsoft.SmallBasic.Library.Primitive)"Click the screen!");
+    // The handler runs on every mouse press; earlier triangles stay drawn.
+    GraphicsWindow.MouseDown += new SmallBasicCallback(click);
+    GraphicsWindow.BrushColor = "Yellow";
+    GraphicsWindow.BackgroundColor = "Black";
+    TextWindow.PauseIfVisible();
+    Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
+  }
+  
+  internal static void click()
+  {
+    // ShowMessage blocks until the dialog is closed, so the triangle appears only after the user
+    // dismisses it.
+    GraphicsWindow.ShowMessage((Microsoft.SmallBasic.Library.Primitive)"You clicked the mouse!", (Microsoft.SmallBasic.Library.Primitive)"NOTICE");
+    x = GraphicsWindow.MouseX - 5;
+    y = GraphicsWindow.MouseY - 5;
+    // One corner sits 5 px up and left of the pointer; the other two stay at (30,30) and (40,40).
+    // A click at (100,80) fills a triangle with corners (95,75), (30,30), (40,40).
+    GraphicsWindow.FillTriangle(x, y, (Microsoft.SmallBasic.Library.Primitive)30, (Microsoft.SmallBasic.Library.Primitive)30, (Microsoft.SmallBasic.Library.Primitive)40, (Microsoft.SmallBasic.Library.Primitive)40);
+  }
+}
