@@ -9,6 +9,11 @@ internal sealed class _SmallBasicProgram
   
   private static Primitive y;
 
+  private static void Main()
+  {
+    _Main();
+  }
+
   internal static void _Main()
   {
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
