@@ -17,7 +17,7 @@ internal sealed class _SmallBasicProgram
   internal static void _Main()
   {
     Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
-    GraphicsWindow.DrawBoundText((Microsoft.SmallBasic.Library.Primitive)250, (Microsoft.SmallBasic.Library.Primitive)200, (Microsoft.SmallBasic.Library.Primitive)100, (Microsoft.SmallBasic.Library.Primitive)"Click the screen!");
+    GraphicsWindow.DrawBoundText(250, 200, 100, "Click the screen!");
     // The handler runs on every mouse press; earlier triangles stay drawn.
     GraphicsWindow.MouseDown += new SmallBasicCallback(click);
     GraphicsWindow.BrushColor = "Yellow";
@@ -30,11 +30,11 @@ internal sealed class _SmallBasicProgram
   {
     // ShowMessage blocks until the dialog is closed, so the triangle appears only after the user
     // dismisses it.
-    GraphicsWindow.ShowMessage((Microsoft.SmallBasic.Library.Primitive)"You clicked the mouse!", (Microsoft.SmallBasic.Library.Primitive)"NOTICE");
+    GraphicsWindow.ShowMessage("You clicked the mouse!", "NOTICE");
     x = GraphicsWindow.MouseX - 5;
     y = GraphicsWindow.MouseY - 5;
     // One corner sits 5 px up and left of the pointer; the other two stay at (30,30) and (40,40).
     // A click at (100,80) fills a triangle with corners (95,75), (30,30), (40,40).
-    GraphicsWindow.FillTriangle(x, y, (Microsoft.SmallBasic.Library.Primitive)30, (Microsoft.SmallBasic.Library.Primitive)30, (Microsoft.SmallBasic.Library.Primitive)40, (Microsoft.SmallBasic.Library.Primitive)40);
+    GraphicsWindow.FillTriangle(x, y, 30, 30, 40, 40);
   }
 }
